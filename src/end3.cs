@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Fades into the "ending3" scene over 2 seconds and removes the banner ad.
+/// </summary>
+public class end3 : MonoBehaviour {
+	 
+ public AudioClip SE;
+
+ void OnMouseDown(){
+		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel ("ending3", 2.0f);
+		GetComponent<AudioSource>().PlayOneShot (SE);	
+ 		admob_bana.bannerView.Destroy();
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+/// <summary>
+/// Advances only when flags 126 and 127 are both set; otherwise the view stays and SE2 plays.
+/// </summary>
+public class idou38_ball : MonoBehaviour
+{
+public Camera now1;
+public Camera go1;
+public AudioClip SE1 ;
+public AudioClip SE2 ;
+void OnMouseDown() {
+	if(FlagManager.Instance.flags[126] == true && FlagManager.Instance.flags[127] == true){
+		now1.enabled = false;
+		go1.enabled = true;
+		GetComponent<AudioSource>().PlayOneShot (SE1);
+		}
+		else{
+			GetComponent<AudioSource>().PlayOneShot (SE2);
+
+		}
+	}
+}

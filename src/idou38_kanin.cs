@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class idou38_kanin : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+
+	public AudioClip SE1;
+	
+	void OnMouseDown(){
+		if(FlagManager.Instance.flags[91] == false){
+			now1.enabled = false;
+			go1.enabled = true;
+			
+			GetComponent<AudioSource>().PlayOneShot(SE1);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class idou38_kusyon : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public Camera go2;
+
+	public AudioClip SE;
+	
+	void OnMouseDown(){
+		if(FlagManager.Instance.flags[86]){
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+		
+		else{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+	}
+}
