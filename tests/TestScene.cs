@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -55,6 +56,10 @@ static class TestScene
         for (float end = Engine.clock + seconds - 0.05f; Engine.clock < end; )
             Engine.Frame(0.1f);
     }
+
+    // The numbers of the flags that are set.
+    public static int[] Set() => Enumerable.Range(0, FlagManager.Instance.flags.Length)
+        .Where(i => FlagManager.Instance.flags[i]).ToArray();
 
     public static void Tap(MonoBehaviour script) => Engine.Tap(script.gameObject);
 
