@@ -14,8 +14,7 @@ public class iro_botan : MonoBehaviour {
 	}
 	
 	void OnMouseDown(){
-		// Flag 58 is not checked here.
-		if(FlagManager.Instance.flags[54] && FlagManager.Instance.flags[55] && FlagManager.Instance.flags[56] && FlagManager.Instance.flags[57]){
+		if(FlagManager.Instance.flags[54] && FlagManager.Instance.flags[55] && FlagManager.Instance.flags[56] && FlagManager.Instance.flags[57] && FlagManager.Instance.flags[58]){
 			FlagManager.Instance.flags[111] = true;
 
 			botan1.GetComponent<Renderer>().enabled = false;

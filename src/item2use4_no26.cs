@@ -8,10 +8,9 @@ public class item2use4_no26 : MonoBehaviour
 		public	AudioClip SE1;
 		void OnMouseDown ()
 		{
-				// Flag 125 is shared with the no38 stone script, so a click there also blocks this
-				// use; flag 83 must be clear.
-				if (FlagManager.Instance.flags [125] == false && FlagManager.Instance.flags [12] && FlagManager.Instance.flags [82] && FlagManager.Instance.flags [83] == false) {
-						FlagManager.Instance.flags [125] = true;
+				// Flag 83 must be clear.
+				if (FlagManager.Instance.flags [128] == false && FlagManager.Instance.flags [12] && FlagManager.Instance.flags [82] && FlagManager.Instance.flags [83] == false) {
+						FlagManager.Instance.flags [128] = true;
 						FlagManager.Instance.flags [22] = true;
 						FlagManager.Instance.flags [12] = false;
 						now1.enabled = false;

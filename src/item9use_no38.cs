@@ -17,6 +17,7 @@ public class item9use_no38 : MonoBehaviour {
 			FlagManager.Instance.flags[80] = true;
 			FlagManager.Instance.flags[11] = true;
 			FlagManager.Instance.flags[31] = true;
+			FlagManager.Instance.flags[29] = true;
 			FlagManager.Instance.flags[19] = false;
 			// Flag 21 is cleared after use, so the item_kesi21 hiding of item01 and saku01 stops
 			// applying.

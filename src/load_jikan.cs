@@ -4,11 +4,10 @@ public class load_jikan : MonoBehaviour {
     public Camera now1;
 
     /// <summary>
-    /// Nothing clears a condition here, so each frame while now1 is enabled adds another m10 call
-    /// one second out.
+    /// While now1 is enabled, one m10 call is kept waiting one second out.
     /// </summary>
     void Update () {
-        if (now1.enabled)
+        if (now1.enabled && !IsInvoking("m10"))
         {
             Invoke("m10", 1.0f);
         }

@@ -82,6 +82,19 @@ public class JobTests
         Assert.Equal(new[] { 21, 79, 107 }, Set());
         Assert.True(use.go1.enabled);
         Assert.Equal(new[] { use.SE1 }, Sound(use).played);
+
+        // A tap on the stone in room 38 first does not block the red lamp in room 26.
+        Tap(Add<item1use4_no38>());
+        var lamp = Add<item2use4_no26>();
+        flags[12] = flags[82] = true;
+        Tap(lamp);
+        Assert.True(flags[22] && lamp.go1.enabled);
+
+        // Item 9 is spent as it turns into item 1.
+        var glass = Add<item9use_no38>();
+        flags[9] = flags[19] = flags[91] = true;
+        Tap(glass);
+        Assert.True(flags[29] && flags[11] && !flags[19]);
     }
 
     [Fact]
@@ -100,17 +113,22 @@ public class JobTests
     [Fact]
     public void ColourDialsOpenTheBox()
     {
-        var dials = new MonoBehaviour[] { Add<iro1_1>(), Add<iro1_2>(), Add<iro1_3>(), Add<iro1_4>() };
+        var dials = new MonoBehaviour[] { Add<iro1_1>(), Add<iro1_2>(), Add<iro1_3>(), Add<iro1_4>(), Add<iro1_5>() };
         var button = Add<iro_botan>();
         button.now1.enabled = true;
         Run(0.1f);
 
-        foreach (var (dial, taps) in dials.Zip(new[] { 4, 1, 6, 2 }))
+        foreach (var (dial, taps) in dials.Zip(new[] { 4, 1, 6, 2, 0 }))
             for (int i = 0; i < taps; i++)
                 Tap(dial);
         Tap(button);
+        Assert.False(button.go1.enabled);
 
-        Assert.Equal(new[] { 54, 55, 56, 57, 111 }, Set());
+        for (int i = 0; i < 3; i++)
+            Tap(dials[4]);
+        Tap(button);
+
+        Assert.Equal(new[] { 54, 55, 56, 57, 58, 111 }, Set());
         Assert.True(button.go1.enabled);
         Assert.False(Shown(button.botan1));
     }

@@ -46,6 +46,12 @@ namespace UnityEngine
         {
             Engine.invokes.Add((this, methodName, Engine.clock + time));
         }
+
+        // Whether a call of that name is still waiting.
+        public bool IsInvoking(string methodName)
+        {
+            return Engine.invokes.Exists(i => i.script == this && i.method == methodName);
+        }
     }
 
     public sealed class GameObject : Object
