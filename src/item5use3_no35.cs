@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Advertisements;
 
 /// <summary>
 /// Only acts when flags 15 and 85 are both set; it sets flag 124 but does not consume flag 15.
@@ -20,7 +19,6 @@ public class item5use3_no35 : MonoBehaviour
             FlagManager.Instance.flags[124] = true;
             now1.enabled = false;  //現在のカメラをOFF
             go1.enabled = true;    //次のカメラをON
-            // The using for Advertisements is not needed by anything this handler runs.
             GetComponent<AudioSource>().PlayOneShot(SE1);
         }
     }
