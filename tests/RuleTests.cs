@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using static TestScene;
 
-// The rules, branches and error paths that the jobs rest on, related cases grouped.
+// The rules, branches and error paths that the game rests on, related cases grouped.
 public class RuleTests
 {
     readonly bool[] flags = FlagManager.Instance.flags;

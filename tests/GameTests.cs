@@ -5,13 +5,13 @@ using UnityEngine;
 using Xunit;
 using static TestScene;
 
-// One short test a job of ../shared/JOBS.md, through the real scripts as a scene joins them.
-public class JobTests
+// One short test for each thing the game does, through the real scripts as a scene joins them.
+public class GameTests
 {
     readonly bool[] flags = FlagManager.Instance.flags;
     readonly List<(string scene, float time)> loaded = new List<(string, float)>();
 
-    public JobTests()
+    public GameTests()
     {
         New();
         Engine.buildScene = scene => loaded.Add((scene, Engine.clock));
